@@ -31,7 +31,7 @@ namespace InventarioFiscoRF
         /// Field initializers run before the static constructor body, so this path is set when
         /// consultarparametros runs.
         /// </summary>
-        public static string NombreArchivo= Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase) + "\\hacrfa1.xml";
+        public static string NombreArchivo= Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "hacrfa1.xml");
         /// <summary>
         /// Este método se encarga de obtener los parámetros conteni-
         /// dos en el archivo hacrfa1.xml.

@@ -76,6 +76,7 @@ namespace InventarioFiscoRF
             this.txtwebserviceIFA.Name = "txtwebserviceIFA";
             this.txtwebserviceIFA.Size = new System.Drawing.Size(218, 38);
             this.txtwebserviceIFA.TabIndex = 20;
+            this.txtwebserviceIFA.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtServer_KeyPress);
             // 
             // lbldispositivo
             // 
@@ -130,6 +131,8 @@ namespace InventarioFiscoRF
             this.Controls.Add(this.lblEti1);
             this.Name = "frmParametros";
             this.Text = "Parametros";
+            this.KeyPreview = true;
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmParametros_KeyPress);
             this.ResumeLayout(false);
 
         }
