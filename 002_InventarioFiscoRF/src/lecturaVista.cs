@@ -175,11 +175,9 @@ namespace InventarioFiscoRF
                 // Uds. shows how many IDs the service expects for the location.
                 txtUd.Text = ids.Length + "";
                 txtUdLeidas.Text = "0";
-                lblmsg.Text = "";
                 txtvalida.Text = "";
                 // Item entry stays locked until the location is confirmed in validarUbicacion.
                 txtArticulo.Enabled = false;
-                pbBox.Visible = false;
 
                 txtvalida.Focus();
             }

@@ -69,28 +69,18 @@ namespace InventarioFiscoRF.Tests
             }
         }
 
-        static InicioVista Ingresar(string usuario, string clave)
-        {
-            InicioVista f = new InicioVista();
-            f.Show();
-            Pantalla.Campo<TextBox>(f, "txtUsuario").Text = usuario;
-            Pantalla.Campo<TextBox>(f, "txtClave").Text = clave;
-            Pantalla.Tecla(Pantalla.Campo<TextBox>(f, "txtClave"), Keys.Enter);
-            return f;
-        }
-
         [Fact]
         public void Ingreso_bienvenida_o_mensaje_del_servicio()
         {
             using (new Pantalla())
             {
-                InicioVista f = Ingresar("ana", "1");
+                InicioVista f = Pantalla.Ingresar("ana", "1");
                 Assert.Equal("Bienvenido usr: ana!", Pantalla.Campo<Label>(f, "lblmsg").Text);
                 Assert.True(Pantalla.Campo<Button>(f, "btnLectura").Visible);
                 Assert.False(Pantalla.Campo<TextBox>(f, "txtUsuario").Visible);
                 f.Close();
 
-                f = Ingresar("ana", "mala");
+                f = Pantalla.Ingresar("ana", "mala");
                 Assert.Equal("Usuario o clave incorrectos.", Pantalla.Campo<Label>(f, "lblmsg").Text);
                 Assert.True(Pantalla.Campo<PictureBox>(f, "pbBox").Visible);
                 Assert.False(Pantalla.Campo<Button>(f, "btnLectura").Visible);
@@ -107,7 +97,7 @@ namespace InventarioFiscoRF.Tests
                 p.alAbrir = f => { abierta = f.Text; Pantalla.Campo<Button>(f, "btnSalir").PerformClick(); };
                 foreach (string[] u in new[] { new[] { "eva", "3" }, new[] { "luis", "2" }, new[] { "ana", "1" } })
                 {
-                    InicioVista f = Ingresar(u[0], u[1]);
+                    InicioVista f = Pantalla.Ingresar(u[0], u[1]);
                     Pantalla.Campo<Button>(f, "btnLectura").PerformClick();
                     f.Close();
                 }

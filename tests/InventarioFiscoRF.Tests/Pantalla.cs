@@ -59,6 +59,19 @@ namespace InventarioFiscoRF.Tests
         }
 
         /// <summary>
+        /// Signs in on a new InicioVista, Enter in the password field.
+        /// </summary>
+        public static InicioVista Ingresar(string usuario, string clave)
+        {
+            InicioVista f = new InicioVista();
+            f.Show();
+            Campo<TextBox>(f, "txtUsuario").Text = usuario;
+            Campo<TextBox>(f, "txtClave").Text = clave;
+            Tecla(Campo<TextBox>(f, "txtClave"), Keys.Enter);
+            return f;
+        }
+
+        /// <summary>
         /// Opens the reading screen with what a real sign-in and count check give, as InicioVista does.
         /// </summary>
         public static lecturaVista Lectura(string usuario, string clave, string modo)
