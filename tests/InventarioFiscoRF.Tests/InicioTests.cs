@@ -34,11 +34,10 @@ namespace InventarioFiscoRF.Tests
         public void Parametros_guarda_rechaza_url_vacia_y_cancela_sin_guardar()
         {
             File.Delete(ParametrosIFA.NombreArchivo);
-            ParametrosIFA.consultarparametros();
-            string original = File.ReadAllText(ParametrosIFA.NombreArchivo);
             using (Pantalla p = new Pantalla())
             {
                 ParametrosIFA.consultarparametros();
+                string original = File.ReadAllText(ParametrosIFA.NombreArchivo);
                 frmParametros f = new frmParametros();
                 f.Show();
                 TextBox url = Pantalla.Campo<TextBox>(f, "txtwebserviceIFA");
