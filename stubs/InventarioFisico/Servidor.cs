@@ -69,9 +69,7 @@ namespace InventarioFisicoStub
                 if (m == null)
                     throw new InvalidOperationException("Operacion desconocida: " + llamada.LocalName);
                 object[] argumentos = m.GetParameters().Select(p => Leer(llamada, p)).ToArray();
-                object resultado;
-                lock (servicio)
-                    resultado = m.Invoke(servicio, argumentos);
+                object resultado = m.Invoke(servicio, argumentos);
                 w.WriteStartElement(m.Name + "Response", Ns);
                 if (m.ReturnType != typeof(void))
                     Serializador(m.ReturnType, m.Name + "Result").Serialize(w, resultado);
@@ -106,8 +104,9 @@ namespace InventarioFisicoStub
         static XmlSerializer Serializador(Type tipo, string elemento)
         {
             XmlSerializer s;
-            if (!serializadores.TryGetValue(elemento, out s))
-                serializadores[elemento] = s = new XmlSerializer(tipo, new XmlRootAttribute(elemento) { Namespace = Ns });
+            string clave = tipo.FullName + " " + elemento;
+            if (!serializadores.TryGetValue(clave, out s))
+                serializadores[clave] = s = new XmlSerializer(tipo, new XmlRootAttribute(elemento) { Namespace = Ns });
             return s;
         }
     }
