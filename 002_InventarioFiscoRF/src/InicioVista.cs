@@ -265,6 +265,7 @@ namespace InventarioFiscoRF
                     // The welcome text reads txtUsuario before the fields are cleared just below;
                     // moving the clearing earlier would show an empty name.
                     lblmsg.Text = "Bienvenido usr: " + txtUsuario.Text + "!";
+                    pbBox.Visible = false;
                     txtClave.Text = "";
                     txtUsuario.Text = "";
                     btnIngresar.Visible = false;
@@ -272,8 +273,6 @@ namespace InventarioFiscoRF
                 else
                 {
                     lblmsg.Text = res.StrMsg;
-                    // pbBox is only ever made visible, so after one failed sign-in it stays shown
-                    // even after a later success.
                     pbBox.Visible = true;
                     txtClave.Text = "";
                     txtUsuario.Text = "";
@@ -346,6 +345,7 @@ namespace InventarioFiscoRF
                 // inventory that was checked.
                 lecturaVista frm = new lecturaVista(strCodigoOperario, strNombreCortoOperario, strCodigoBodega, tblInv.intConsecutivoInventario, "Lectura", tblInv.strTipoAsignacion);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             Cursor.Current = Cursors.Default;
         }
@@ -357,6 +357,7 @@ namespace InventarioFiscoRF
             {
                 lecturaVista frm = new lecturaVista(strCodigoOperario, strNombreCortoOperario, strCodigoBodega, tblInv.intConsecutivoInventario, "Contenedores", tblInv.strTipoAsignacion);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             Cursor.Current = Cursors.Default;
         }
@@ -389,6 +390,7 @@ namespace InventarioFiscoRF
         {
             frmParametros frm = new frmParametros();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
         private void btnok_Click(object sender, EventArgs e)

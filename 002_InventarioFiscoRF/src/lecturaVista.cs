@@ -119,7 +119,12 @@ namespace InventarioFiscoRF
 
                 ocularControles();
             }
-            txtvalida.Focus();
+            // Typed and keyboard-wedge scans go to the focused field: the container field in
+            // this mode, the verification field otherwise.
+            if (modo == "Contenedores")
+                txtUbicacion.Focus();
+            else
+                txtvalida.Focus();
         }
 
         private void obtenerSiguienteUbicacion()
@@ -325,23 +330,23 @@ namespace InventarioFiscoRF
                     MessageBox.Show("Contenedor no encontrado.", "Alerta!");
                     lblmsg.Text = "";
                     pbBox.Visible = false;
-                    txtArticulo.SelectAll();
-                    txtArticulo.Focus();
+                    txtUbicacion.SelectAll();
+                    txtUbicacion.Focus();
                 }
                 else if (retorno == 1)
                 {
                     lblmsg.Text = "Se han cerrado todos los contenedores asociados a la entrega.";
                     pbBox.Visible = true;
 
-                    txtArticulo.Text = "";
-                    txtArticulo.Focus();
+                    txtUbicacion.Text = "";
+                    txtUbicacion.Focus();
                 }
                 else if (retorno == 0)
                 {
                     lblmsg.Text = "Contenedor leido.";
                     pbBox.Visible = true;
-                    txtArticulo.Text = "";
-                    txtArticulo.Focus();
+                    txtUbicacion.Text = "";
+                    txtUbicacion.Focus();
                 }
               
             }
@@ -620,7 +625,7 @@ namespace InventarioFiscoRF
         // method to handle barcode data
         private void HandleData(Symbol.Barcode.ReaderData TheReaderData)
         {
-            // A scan goes to whichever field has focus; with neither focused it is dropped.
+            // A scan goes to whichever field has focus; with none of them focused it is dropped.
             if (txtvalida.Focused)
             {
                 txtvalida.Text = TheReaderData.Text;
@@ -630,7 +635,12 @@ namespace InventarioFiscoRF
                 {
                     txtArticulo.Text = TheReaderData.Text;
                     leerArticulo();
-                }
+                }else
+                    if (txtUbicacion.Focused && modoLectura == "Contenedores")
+                    {
+                        txtUbicacion.Text = TheReaderData.Text;
+                        terminarContenedor();
+                    }
         }
 
 

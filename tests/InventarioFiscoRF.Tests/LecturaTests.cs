@@ -143,12 +143,17 @@ namespace InventarioFiscoRF.Tests
             {
                 lecturaVista f = Pantalla.Lectura("luis", "2", "Contenedores");
                 Assert.Equal("Contenedores", f.Text);
+                TextBox contenedor = Pantalla.Campo<TextBox>(f, "txtUbicacion");
+                // Typed and keyboard-wedge scans land in the focused field.
+                Assert.True(contenedor.Focused);
                 Pantalla.Escribir(f, "txtUbicacion", "");
                 Assert.Equal("Ingrese un Id.", Texto(f, "lblmsg"));
                 Pantalla.Escribir(f, "txtUbicacion", "C9");
                 Assert.Equal(new[] { "Contenedor no encontrado." }, p.Mensajes);
+                Assert.Equal(2, contenedor.SelectionLength);
                 Pantalla.Escribir(f, "txtUbicacion", "C1");
                 Assert.Equal("Contenedor leido.", Texto(f, "lblmsg"));
+                Assert.True(contenedor.Text == "" && contenedor.Focused);
                 Pantalla.Escribir(f, "txtUbicacion", "C2");
                 Assert.Equal("Se han cerrado todos los contenedores asociados a la entrega.", Texto(f, "lblmsg"));
                 f.Close();
@@ -170,6 +175,12 @@ namespace InventarioFiscoRF.Tests
                 Pantalla.Campo<Button>(f, "btnSalir").PerformClick();
                 Assert.Null(api.Reader);
                 Assert.True(f.IsDisposed);
+
+                f = Pantalla.Lectura("luis", "2", "Contenedores");
+                api = (API)typeof(lecturaVista).GetField("myScanSampleAPI", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                api.Reader.PullTrigger("C1");
+                Assert.Equal("Contenedor leido.", Texto(f, "lblmsg"));
+                f.Close();
             }
         }
 
