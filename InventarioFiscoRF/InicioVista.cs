@@ -1,11 +1,7 @@
-#region
-
 using System;
 using System.Windows.Forms;
 using InventarioFiscoRF.wsinventario;
 using Selnerix.RF.UI;
-
-#endregion
 
 namespace InventarioFiscoRF
 {
@@ -105,7 +101,7 @@ namespace InventarioFiscoRF
             this.txtUsuario.Name = "txtUsuario";
             this.txtUsuario.Size = new System.Drawing.Size(120, 23);
             this.txtUsuario.TabIndex = 4;
-            this.txtUsuario.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtUsuario_KeyDown_1);
+            this.txtUsuario.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtUsuario_KeyDown);
             // 
             // txtClave
             // 
@@ -295,7 +291,7 @@ namespace InventarioFiscoRF
             }
         }
 
-        private void txtUsuario_KeyDown_1(object sender, KeyEventArgs e)
+        private void txtUsuario_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
