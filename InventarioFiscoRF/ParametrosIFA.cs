@@ -13,7 +13,7 @@ namespace InventarioFiscoRF
     /// </summary>
     public class ParametrosIFA
     {
-        private static InventarioFiscoRF.wsinventario.InventarioFisico _wsifa = new wsinventario.InventarioFisico();
+        private static InventarioFisico _wsifa = new InventarioFisico();
 
         public static string webservice= string.Empty;
         public static string plataforma = string.Empty;
@@ -38,8 +38,6 @@ namespace InventarioFiscoRF
         /// </summary>
         public static void consultarparametros()
         {
-            string directorioApp = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-            string valor = string.Empty;
             XmlParametros = new XmlDocument();
             
             // A missing file is created with defaults, so both elements exist on a first run.
@@ -62,12 +60,10 @@ namespace InventarioFiscoRF
             {
                 XmlNodeList node = XmlParametros.GetElementsByTagName("webservice");
                 // Item(0) returns null when the element is missing; the catch below reports that.
-                valor = node.Item(0).InnerText;
-                webservice=valor;
+                webservice = node.Item(0).InnerText;
 
                 node = XmlParametros.GetElementsByTagName("plataforma");
-                string plataf = node.Item(0).InnerText;
-                plataforma = plataf;
+                plataforma = node.Item(0).InnerText;
 
 
             }

@@ -25,8 +25,8 @@ namespace InventarioFiscoRF
 
         private void txtServer_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter (character 13) only moves focus to the OK button; it does not save.
-            if (e.KeyChar == 13)
+            // Enter only moves focus to the OK button; it does not save.
+            if (e.KeyChar == (char)Keys.Enter)
                 btnok.Focus();
         }
 
@@ -53,9 +53,6 @@ namespace InventarioFiscoRF
                 // Saving rewrites the whole file.
                 ParametrosIFA.XmlParametros.Save(ParametrosIFA.NombreArchivo);
 
-                XmlDocument documento = new XmlDocument();
-                documento.Load(ParametrosIFA.NombreArchivo);
-
                 
                 this.Close();
 
@@ -64,8 +61,8 @@ namespace InventarioFiscoRF
 
         private void frmParametros_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Escape (character 27) closes without saving, the same as Cancel.
-            if (e.KeyChar == 27)
+            // Escape closes without saving, the same as Cancel.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 btnCancelar_Click(sender, e);
             }
