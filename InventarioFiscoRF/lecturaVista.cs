@@ -163,7 +163,7 @@ namespace InventarioFiscoRF
                 {
                     ws.Url = ParametrosIFA.webservice;
                     ids = ws.obtenerIdsUbicacion(intConsecutivoInventario, tblUbi.strUbicacion, 
-                        tblUbi.strEstadoUbicacion, int.Parse(tblUbi.intConteoCierreUbicacion.ToString()), 
+                        tblUbi.strEstadoUbicacion, tblUbi.intConteoCierreUbicacion.Value, 
                         idOperario, nombreOpe);
                 }
                 catch (Exception e)
@@ -679,7 +679,6 @@ namespace InventarioFiscoRF
                         myScanSampleAPI.StartRead(false);
                         break;
                     default:  // For all other conditions:
-                        string strResult = "Read Failed\nResult = " + myReaderData.Result.ToString();
                         if (myReaderData.Result == Symbol.Results.E_DEVICE_INCOMPATIBLE)
                         {
                             MessageBox.Show("scanner incompatible");
